@@ -14,7 +14,7 @@ namespace WindowsApplication1
 
         private void Button1_Click(object sender, EventArgs e, string Process_Arguments = null, bool Read_Output = true, bool Process_Hide = true, int Process_TimeOut = 999999999)
         {
-            Process process = new Process();
+            using Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
             startInfo.FileName = "cmd.exe";
             startInfo.CreateNoWindow = Process_Hide;
@@ -26,7 +26,12 @@ namespace WindowsApplication1
             process.Start();
             process.WaitForExit(10000);
             string[] lines = process.StandardOutput.ReadToEnd().Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
-            Process.Start("http://www.tag-lookup.example/service-tag-lookup.html#servicetag/" + Uri.EscapeDataString(RemoveWhitespace(lines[1])));
+            if (lines.Length < 2)
+            {
+                MessageBox.Show("The service tag could not be read from the BIOS.", Text);
+                return;
+            }
+            Process.Start("http://www.tag-lookup.example/service-tag-lookup.html#servicetag/" + Uri.EscapeDataString(RemoveWhitespace(lines[1])))?.Dispose();
             Close();
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using WindowsApplication1.My;
@@ -94,6 +95,43 @@ namespace WindowsApplication1.Tests
             {
                 Environment.CurrentDirectory = workingFolder;
                 Environment.SetEnvironmentVariable("BIOS_SERIALNUMBER", null);
+                MyProject.Forms.Form1 = null;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void FindNow_SaysSoAndStaysOpenWhenTheBiosQueryPrintsNothing()
+        {
+            // A cmd.exe in the working folder is run before the one on PATH; this one prints nothing.
+            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string cmd = Path.Combine(folder, "cmd.exe");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(cmd, "#!/bin/sh\n");
+            Process.Start("chmod", "+x \"" + cmd + "\"").WaitForExit();
+
+            string workingFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            Form message = null;
+            System.Windows.Forms.Timer closeMessage = new System.Windows.Forms.Timer { Interval = 100 };
+            closeMessage.Tick += (sender, e) =>
+            {
+                message = Application.OpenForms.Cast<Form>().FirstOrDefault(open => !(open is Form1));
+                message?.Close();
+            };
+            try
+            {
+                Form1 form = MyProject.Forms.Form1;
+                form.Show();
+                closeMessage.Start();
+                form.Button1.PerformClick();
+                Assert.NotNull(message);
+                Assert.False(form.IsDisposed);
+            }
+            finally
+            {
+                closeMessage.Dispose();
+                Environment.CurrentDirectory = workingFolder;
                 MyProject.Forms.Form1 = null;
                 Directory.Delete(folder, true);
             }
