@@ -77,9 +77,7 @@ namespace WindowsApplication1.Tests
             // to the working folder, so the window closes only if exactly this address was opened.
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             string page = Path.Combine(folder, "http:", "www.tag-lookup.example", "service-tag-lookup.html#servicetag", "7XK29Q1");
-            Directory.CreateDirectory(Path.GetDirectoryName(page));
-            File.WriteAllText(page, "#!/bin/sh\n");
-            Process.Start("chmod", "+x \"" + page + "\"").WaitForExit();
+            WriteProgram(page);
 
             string workingFolder = Environment.CurrentDirectory;
             Environment.SetEnvironmentVariable("BIOS_SERIALNUMBER", "7XK2 9Q1");
@@ -105,10 +103,7 @@ namespace WindowsApplication1.Tests
         {
             // A cmd.exe in the working folder is run before the one on PATH; this one prints nothing.
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            string cmd = Path.Combine(folder, "cmd.exe");
-            Directory.CreateDirectory(folder);
-            File.WriteAllText(cmd, "#!/bin/sh\n");
-            Process.Start("chmod", "+x \"" + cmd + "\"").WaitForExit();
+            WriteProgram(Path.Combine(folder, "cmd.exe"));
 
             string workingFolder = Environment.CurrentDirectory;
             Environment.CurrentDirectory = folder;
@@ -117,7 +112,11 @@ namespace WindowsApplication1.Tests
             closeMessage.Tick += (sender, e) =>
             {
                 message = Application.OpenForms.Cast<Form>().FirstOrDefault(open => !(open is Form1));
-                message?.Close();
+                if (message != null)
+                {
+                    closeMessage.Stop();
+                    message.Close();
+                }
             };
             try
             {
@@ -135,6 +134,14 @@ namespace WindowsApplication1.Tests
                 MyProject.Forms.Form1 = null;
                 Directory.Delete(folder, true);
             }
+        }
+
+        // Writes a program that does nothing at path, making its folders.
+        private static void WriteProgram(string path)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, "#!/bin/sh\n");
+            Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
         }
     }
 }
