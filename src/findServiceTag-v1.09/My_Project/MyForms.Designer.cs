@@ -1,19 +1,11 @@
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.CodeDom.Compiler;
 using System.Collections;
 using System.ComponentModel;
-using System.ComponentModel.Design;
 using System.Diagnostics;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-using System.Security.Permissions;
 using System.Windows.Forms;
-using WindowsApplication1;
-using WindowsApplication1.My;
 
 namespace WindowsApplication1.My
 {

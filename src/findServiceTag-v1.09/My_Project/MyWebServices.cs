@@ -1,11 +1,7 @@
-using Microsoft.VisualBasic;
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
-using System.Security.Permissions;
-using WindowsApplication1.My;
 
 namespace WindowsApplication1.My
 {
