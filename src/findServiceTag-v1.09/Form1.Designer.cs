@@ -176,7 +176,7 @@ namespace WindowsApplication1
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value_Click = (object a0, EventArgs a1) => Button1_Click(a0, a1);
+                EventHandler value_Click = (object sender, EventArgs e) => Button1_Click(sender, e);
                 if (withEventsField_Button1 != null)
                 {
                     withEventsField_Button1.Click -= value_Click;
