@@ -18,7 +18,7 @@ namespace WindowsApplication1.My
                 [DebuggerHidden()]
                 get
                 {
-                    if ((m_ThreadStaticValue == null))
+                    if (m_ThreadStaticValue == null)
                     {
                         m_ThreadStaticValue = new T();
                     }
